@@ -20,7 +20,6 @@ shena +=10;
 }
 public void Upgrade()
 {
-PlayerPrefs.SetFloat("shena",shena);
 if (coins >= shena - 1)
 {
 sarplata++;
@@ -32,6 +31,8 @@ coins-= shena;
 }
 
 shena+=10;
+PlayerPrefs.SetFloat("shena",shena);
+PlayerPrefs.SetFloat("coins",coins);
 }
 public void click()
 {

@@ -1,0 +1,22 @@
+// Stand-in for the Google Mobile Ads SDK: a loaded ad shows as a line.
+namespace GoogleMobileAds.Api;
+public class AdRequest
+{
+public class Builder
+{
+public AdRequest Build() => new();
+}
+}
+public class InterstitialAd(string adUnitId)
+{
+bool loaded;
+public void LoadAd(AdRequest request)
+{
+loaded = true;
+}
+public bool IsLoaded() => loaded;
+public void Show()
+{
+System.Console.WriteLine("ad " + adUnitId);
+}
+}
