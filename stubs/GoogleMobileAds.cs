@@ -9,12 +9,11 @@ public AdRequest Build() => new();
 }
 public class InterstitialAd(string adUnitId)
 {
-bool loaded;
+public event System.EventHandler OnAdLoaded;
 public void LoadAd(AdRequest request)
 {
-loaded = true;
+OnAdLoaded(this, null);
 }
-public bool IsLoaded() => loaded;
 public void Show()
 {
 System.Console.WriteLine("ad " + adUnitId);

@@ -20,17 +20,17 @@ shena +=10;
 }
 public void Upgrade()
 {
-if (coins >= shena - 1)
+if (coins > shena - 1)
 {
 sarplata++;
 }
 PlayerPrefs.SetFloat("sarplata",sarplata);
-if (coins >= shena - 1)
+if (coins > shena - 1)
 {
 coins-= shena;
+shena+=10;
 }
 
-shena+=10;
 PlayerPrefs.SetFloat("shena",shena);
 PlayerPrefs.SetFloat("coins",coins);
 }

@@ -9,9 +9,7 @@ public class InterstitialAdLoader : MonoBehaviour
     {
         this.interstitialAd = new InterstitialAd(interstitialUnitId);
         AdRequest request = new AdRequest.Builder().Build();
+        this.interstitialAd.OnAdLoaded += (sender, args) => this.interstitialAd.Show();
         this.interstitialAd.LoadAd(request);
-        if(this.interstitialAd.IsLoaded()){
-        this.interstitialAd.Show();
-        }
     }
 }
