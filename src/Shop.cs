@@ -6,12 +6,12 @@ public GameObject panel;
 public GameObject particle;
 public void OnClick()
 {
-panel.gameObject.SetActive(true);
+panel.SetActive(true);
 Instantiate(particle);
 }
      public void NotOnClick()
     {
-panel.gameObject.SetActive(false);
+panel.SetActive(false);
 Instantiate(particle);
     }
 }

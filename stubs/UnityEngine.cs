@@ -28,7 +28,6 @@ public class GameObject : Object
 public MonoBehaviour[] components;
 public bool activeSelf = true;
 public float destroyTime = float.MaxValue;
-public GameObject gameObject => this;
 public GameObject(params MonoBehaviour[] components)
 {
 this.components = components;
